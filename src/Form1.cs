@@ -190,7 +190,7 @@ namespace ixranix
                         // speed holds the flight time in seconds. Only the highest differing
                         // coordinate counts. Example: galaxies 1 and 3, slowest speed 10000, 100%:
                         // 350 * sqrt(40000000 / 10000) + 10 ≈ 22146, shown as 6 h 9 m 6 s.
-                        speed = 10 + 35000 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((Convert.ToInt32(Math.Abs(galaxy_finish.Value - galaxy_start.Value)))*20000000 / mins);
+                        speed = 10 + 35000 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((Convert.ToInt32(Math.Abs(galaxy_finish.Value - galaxy_start.Value)))*20000000.0 / mins);
                     }
                     else
                     {
