@@ -72,11 +72,11 @@ namespace ixranix.Tests
             {
                 ListBox left = Field<ListBox>(form, "listBox1"), right = Field<ListBox>(form, "listBox2");
                 left.SelectedIndex = 1;
-                Assert.Equal(new object[] { "a" }, left.Items.Cast());
-                Assert.Equal(new object[] { "b" }, right.Items.Cast());
+                Assert.Equal("a", Assert.Single(left.Items));
+                Assert.Equal("b", Assert.Single(right.Items));
                 Assert.Equal("2000", Text(form, "really_speed"));
                 right.SelectedIndex = 0;
-                Assert.Equal(new object[] { "a", "b" }, left.Items.Cast());
+                Assert.Equal(new object[] { "a", "b" }, new object[] { left.Items[0], left.Items[1] });
                 Assert.Empty(right.Items);
             }
         }
@@ -145,16 +145,6 @@ namespace ixranix.Tests
                 Set(form, field, value);
                 Assert.Equal(expected, Time(form));
             }
-        }
-    }
-
-    static class ItemsExtensions
-    {
-        public static object[] Cast(this ListBox.ObjectCollection items)
-        {
-            object[] all = new object[items.Count];
-            items.CopyTo(all, 0);
-            return all;
         }
     }
 }
