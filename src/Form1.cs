@@ -190,7 +190,7 @@ namespace ixranix
                         // speed holds the flight time in seconds. Only the highest differing
                         // coordinate counts. Example: galaxies 1 and 3, slowest speed 10000, 100%:
                         // 350 * sqrt(40000000 / 10000) + 10 ≈ 22146, shown as 6 h 9 m 6 s.
-                        speed = 10 + 35000 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((Convert.ToInt32(Math.Abs(galaxy_finish.Value - galaxy_start.Value)))*20000000.0 / mins);
+                        speed = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((Convert.ToInt32(Math.Abs(galaxy_finish.Value - galaxy_start.Value)))*20000000.0 / mins);
                     }
                     else
                     {
@@ -198,18 +198,18 @@ namespace ixranix
                         {
                             // The system distance is 2700000 plus 95000 per system of difference;
                             // planet numbers are ignored.
-                            speed = 10 + 35000 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((27 * 100000 + (Convert.ToInt32(Math.Abs(system_finish.Value - system_start.Value))) * 95000) / mins);
+                            speed = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((27 * 100000 + (Convert.ToInt32(Math.Abs(system_finish.Value - system_start.Value))) * 95000) / mins);
                         }
                         else
                         {
                             if (planet_start.Value != planet_finish.Value)
                             {
-                                speed = 10 + 35000 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((1000000 + (Convert.ToInt32(Math.Abs((planet_finish.Value) - (planet_start.Value)))) * 5000) / mins);
+                                speed = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((1000000 + (Convert.ToInt32(Math.Abs((planet_finish.Value) - (planet_start.Value)))) * 5000) / mins);
                             }
                             else {
                                 // Same coordinates still give a nonzero time, from a fixed
                                 // distance of 5000.
-                                speed = 10 + 35000 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt(5000 / mins);
+                                speed = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt(5000 / mins);
                             }
                         }
 
@@ -320,6 +320,7 @@ namespace ixranix
                     fleet.Add(new unit(read_from_base.ReadLine()));
                     listBox1.Items.Add(fleet[fleet.Count - 1].name);
                 }
+                read_from_base.Close();
             }
             catch
             {
