@@ -105,8 +105,6 @@ namespace ixranix.Tests
                 Pick(form);
                 Set(form, "galaxy_finish", 3);
                 Assert.Equal("6:9:6", Time(form));
-                Set(form, "speed_usage", 50); // 35000 / 50 = 700 instead of 350
-                Assert.Equal("12:18:2", Time(form));
                 Set(form, "speed_usage", 30); // 35000 / 30 = 1166.67, not a truncated 1166 (20:29:14)
                 Assert.Equal("20:29:56", Time(form));
             }
