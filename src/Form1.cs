@@ -173,7 +173,7 @@ namespace ixranix
 
             if (active_fleet.Count != 0)
             {
-                double speed;
+                double flight_time;
                 double mins = active_fleet[0].get_speed(technology);
                 // Index 0 is compared with itself, which is harmless.
                 for (int i = 0; i < active_fleet.Count; i++)
@@ -187,10 +187,10 @@ namespace ixranix
                     
                     if (galaxy_start.Value != galaxy_finish.Value)
                     {
-                        // speed holds the flight time in seconds. Only the highest differing
+                        // flight_time is in seconds. Only the highest differing
                         // coordinate counts. Example: galaxies 1 and 3, slowest speed 10000, 100%:
                         // 350 * sqrt(40000000 / 10000) + 10 ≈ 22146, shown as 6 h 9 m 6 s.
-                        speed = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((Convert.ToInt32(Math.Abs(galaxy_finish.Value - galaxy_start.Value)))*20000000.0 / mins);
+                        flight_time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((Convert.ToInt32(Math.Abs(galaxy_finish.Value - galaxy_start.Value)))*20000000.0 / mins);
                     }
                     else
                     {
@@ -198,24 +198,24 @@ namespace ixranix
                         {
                             // The system distance is 2700000 plus 95000 per system of difference;
                             // planet numbers are ignored.
-                            speed = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((27 * 100000 + (Convert.ToInt32(Math.Abs(system_finish.Value - system_start.Value))) * 95000) / mins);
+                            flight_time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((27 * 100000 + (Convert.ToInt32(Math.Abs(system_finish.Value - system_start.Value))) * 95000) / mins);
                         }
                         else
                         {
                             if (planet_start.Value != planet_finish.Value)
                             {
-                                speed = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((1000000 + (Convert.ToInt32(Math.Abs((planet_finish.Value) - (planet_start.Value)))) * 5000) / mins);
+                                flight_time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((1000000 + (Convert.ToInt32(Math.Abs((planet_finish.Value) - (planet_start.Value)))) * 5000) / mins);
                             }
                             else {
                                 // Same coordinates still give a nonzero time, from a fixed
                                 // distance of 5000.
-                                speed = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt(5000 / mins);
+                                flight_time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt(5000 / mins);
                             }
                         }
 
                     }
                     // Convert.ToInt32 rounds to the nearest whole second instead of truncating.
-                    int result_time = Convert.ToInt32(speed);
+                    int result_time = Convert.ToInt32(flight_time);
                     time_hour.Text = Convert.ToString(result_time / 3600);
                     result_time = result_time % 3600;
                     time_minute.Text = Convert.ToString(result_time / 60);
