@@ -174,23 +174,23 @@ namespace ixranix
             if (active_fleet.Count != 0)
             {
                 double flight_time;
-                double mins = active_fleet[0].get_speed(technology);
+                double min_speed = active_fleet[0].get_speed(technology);
                 // Index 0 is compared with itself, which is harmless.
                 for (int i = 0; i < active_fleet.Count; i++)
                 {
-                    if (mins > active_fleet[i].get_speed(technology))
+                    if (min_speed > active_fleet[i].get_speed(technology))
                     {
-                        mins = active_fleet[i].get_speed(technology);
+                        min_speed = active_fleet[i].get_speed(technology);
                     }
                 }
-                    really_speed.Text = Convert.ToString(mins);
+                    really_speed.Text = Convert.ToString(min_speed);
                     
                     if (galaxy_start.Value != galaxy_finish.Value)
                     {
                         // flight_time is in seconds. Only the highest differing
                         // coordinate counts. Example: galaxies 1 and 3, slowest speed 10000, 100%:
                         // 350 * sqrt(40000000 / 10000) + 10 ≈ 22146, shown as 6 h 9 m 6 s.
-                        flight_time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((Convert.ToInt32(Math.Abs(galaxy_finish.Value - galaxy_start.Value)))*20000000.0 / mins);
+                        flight_time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((Convert.ToInt32(Math.Abs(galaxy_finish.Value - galaxy_start.Value)))*20000000.0 / min_speed);
                     }
                     else
                     {
@@ -198,18 +198,18 @@ namespace ixranix
                         {
                             // The system distance is 2700000 plus 95000 per system of difference;
                             // planet numbers are ignored.
-                            flight_time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((27 * 100000 + (Convert.ToInt32(Math.Abs(system_finish.Value - system_start.Value))) * 95000) / mins);
+                            flight_time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((27 * 100000 + (Convert.ToInt32(Math.Abs(system_finish.Value - system_start.Value))) * 95000) / min_speed);
                         }
                         else
                         {
                             if (planet_start.Value != planet_finish.Value)
                             {
-                                flight_time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((1000000 + (Convert.ToInt32(Math.Abs((planet_finish.Value) - (planet_start.Value)))) * 5000) / mins);
+                                flight_time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((1000000 + (Convert.ToInt32(Math.Abs((planet_finish.Value) - (planet_start.Value)))) * 5000) / min_speed);
                             }
                             else {
                                 // Same coordinates still give a nonzero time, from a fixed
                                 // distance of 5000.
-                                flight_time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt(5000 / mins);
+                                flight_time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt(5000 / min_speed);
                             }
                         }
 
