@@ -19,11 +19,11 @@ namespace ixranix
             /// </summary>
             public unit(string text)
             {
-                string[] mass = text.Split(' ');
-                name = mass[0];
-                basespeed = Convert.ToInt32(mass[1]);
-                rashod = Convert.ToInt32(mass[2]);
-                type = Convert.ToInt32(mass[3]);
+                string[] parts = text.Split(' ');
+                name = parts[0];
+                basespeed = Convert.ToInt32(parts[1]);
+                rashod = Convert.ToInt32(parts[2]);
+                type = Convert.ToInt32(parts[3]);
             }
 
             /// <summary>
